@@ -4,8 +4,115 @@ using UnityEngine.InputSystem.Utilities;
 
 public partial class @PlayerControls: IInputActionCollection2, IDisposable
 {
+    /// <summary>
+    /// A view over the UI map. Like FlyCam, it offers no callback registration; menus subscribe to
+    /// its actions directly.
+    /// </summary>
+    public struct UIActions
+    {
+        private @PlayerControls m_Wrapper;
+        public UIActions(@PlayerControls wrapper) { m_Wrapper = wrapper; }
+        public InputAction @Navigate => m_Wrapper.m_UI_Navigate;
+        public InputAction @Submit => m_Wrapper.m_UI_Submit;
+        public InputAction @Cancel => m_Wrapper.m_UI_Cancel;
+        public InputAction @Point => m_Wrapper.m_UI_Point;
+        public InputAction @Click => m_Wrapper.m_UI_Click;
+        public InputAction @ScrollWheel => m_Wrapper.m_UI_ScrollWheel;
+        public InputAction @MiddleClick => m_Wrapper.m_UI_MiddleClick;
+        public InputAction @Back => m_Wrapper.m_UI_Back;
+        public InputAction @TrackedDevicePosition => m_Wrapper.m_UI_TrackedDevicePosition;
+        public InputAction @TrackedDeviceOrientation => m_Wrapper.m_UI_TrackedDeviceOrientation;
+        public InputAction @LookAtRotate => m_Wrapper.m_UI_LookAtRotate;
+        public InputAction @MapViewLook => m_Wrapper.m_UI_MapViewLook;
+        public InputAction @MapViewMove => m_Wrapper.m_UI_MapViewMove;
+        public InputAction @MapViewZoom => m_Wrapper.m_UI_MapViewZoom;
+        public InputAction @LeftCategory => m_Wrapper.m_UI_LeftCategory;
+        public InputAction @RightCategory => m_Wrapper.m_UI_RightCategory;
+        public InputAction @LeftSecondaryCategory => m_Wrapper.m_UI_LeftSecondaryCategory;
+        public InputAction @RightSecondaryCategory => m_Wrapper.m_UI_RightSecondaryCategory;
+        public InputAction @SettingsDefault => m_Wrapper.m_UI_SettingsDefault;
+        public InputAction @SettingsApply => m_Wrapper.m_UI_SettingsApply;
+        public InputAction @Select => m_Wrapper.m_UI_Select;
+        public InputAction @SettingsControlsPrevSection => m_Wrapper.m_UI_SettingsControlsPrevSection;
+        public InputAction @SettingsControlsNextSection => m_Wrapper.m_UI_SettingsControlsNextSection;
+        public InputAction @SkinManagerUpload => m_Wrapper.m_UI_SkinManagerUpload;
+        public InputAction @SkinManagerWorkShopLink => m_Wrapper.m_UI_SkinManagerWorkShopLink;
+        public InputAction @SkinManagerLiveryGuideLink => m_Wrapper.m_UI_SkinManagerLiveryGuideLink;
+        public InputAction @UIMove => m_Wrapper.m_UI_UIMove;
+        public InputAction @Edit => m_Wrapper.m_UI_Edit;
+        public InputAction @Refresh => m_Wrapper.m_UI_Refresh;
+        public InputAction @Create => m_Wrapper.m_UI_Create;
+        public InputAction @ScenarioCreatorUpload => m_Wrapper.m_UI_ScenarioCreatorUpload;
+        public InputAction @ScenarioCreatorSave => m_Wrapper.m_UI_ScenarioCreatorSave;
+        public InputActionMap Get() { return m_Wrapper.m_UI; }
+        public void Enable() { Get().Enable(); }
+        public void Disable() { Get().Disable(); }
+        public bool enabled => Get().enabled;
+        public static implicit operator InputActionMap(UIActions set) { return set.Get(); }
+    }
+    public UIActions @UI => new UIActions(this);
     public partial struct PlayerActions
     {
+        private @PlayerControls m_Wrapper;
+        public PlayerActions(@PlayerControls wrapper) { m_Wrapper = wrapper; }
+        public InputAction @Move => m_Wrapper.m_Player_Move;
+        public InputAction @Look => m_Wrapper.m_Player_Look;
+        public InputAction @Jump => m_Wrapper.m_Player_Jump;
+        public InputAction @Sprint => m_Wrapper.m_Player_Sprint;
+        public InputAction @Escape => m_Wrapper.m_Player_Escape;
+        public InputAction @SecondInteraction => m_Wrapper.m_Player_SecondInteraction;
+        public InputAction @ToggleTablet => m_Wrapper.m_Player_ToggleTablet;
+        public InputAction @ToggleFlyCam => m_Wrapper.m_Player_ToggleFlyCam;
+        public InputAction @EnterMarsallMode => m_Wrapper.m_Player_EnterMarsallMode;
+        public InputAction @ResetRotation => m_Wrapper.m_Player_ResetRotation;
+        public InputAction @StartAccumulateForce => m_Wrapper.m_Player_StartAccumulateForce;
+        public InputAction @ThrowItem => m_Wrapper.m_Player_ThrowItem;
+        public InputAction @DropRope => m_Wrapper.m_Player_DropRope;
+        public InputAction @Flashlight => m_Wrapper.m_Player_Flashlight;
+        public InputAction @ClickDown => m_Wrapper.m_Player_ClickDown;
+        public InputAction @Click => m_Wrapper.m_Player_Click;
+        public InputAction @ClickUp => m_Wrapper.m_Player_ClickUp;
+        public InputAction @InteractionHoldUp => m_Wrapper.m_Player_InteractionHoldUp;
+        public InputAction @InteractionHoldDown => m_Wrapper.m_Player_InteractionHoldDown;
+        public InputAction @HeadphonesUsage => m_Wrapper.m_Player_HeadphonesUsage;
+        public InputAction @Hints => m_Wrapper.m_Player_Hints;
+        public InputAction @FirstInteractionHoldUp => m_Wrapper.m_Player_FirstInteractionHoldUp;
+        public InputAction @FirstInteractionHoldDown => m_Wrapper.m_Player_FirstInteractionHoldDown;
+        public InputAction @Rotate => m_Wrapper.m_Player_Rotate;
+        public InputAction @CameraModifierDown => m_Wrapper.m_Player_CameraModifierDown;
+        public InputAction @CameraModifierUp => m_Wrapper.m_Player_CameraModifierUp;
+        public InputAction @Close => m_Wrapper.m_Player_Close;
+        public InputAction @Crouch => m_Wrapper.m_Player_Crouch;
+        public InputAction @RiseUpTowbarUp => m_Wrapper.m_Player_RiseUpTowbarUp;
+        public InputAction @RiseUpTowbarDown => m_Wrapper.m_Player_RiseUpTowbarDown;
+        public InputAction @RiseDownTowbarUp => m_Wrapper.m_Player_RiseDownTowbarUp;
+        public InputAction @RiseDownTowbarDown => m_Wrapper.m_Player_RiseDownTowbarDown;
+        public InputAction @TowbarLeftDown => m_Wrapper.m_Player_TowbarLeftDown;
+        public InputAction @TowbarLeftUp => m_Wrapper.m_Player_TowbarLeftUp;
+        public InputAction @TowbarRightDown => m_Wrapper.m_Player_TowbarRightDown;
+        public InputAction @TowbarRightUp => m_Wrapper.m_Player_TowbarRightUp;
+        public InputAction @TrailerRotateLeftDown => m_Wrapper.m_Player_TrailerRotateLeftDown;
+        public InputAction @TrailerRotateLeftUp => m_Wrapper.m_Player_TrailerRotateLeftUp;
+        public InputAction @TrailerRotateRightDown => m_Wrapper.m_Player_TrailerRotateRightDown;
+        public InputAction @TrailerRotateRightUp => m_Wrapper.m_Player_TrailerRotateRightUp;
+        public InputAction @PickupObjectHints => m_Wrapper.m_Player_PickupObjectHints;
+        public InputAction @RiseCargoDoorDown => m_Wrapper.m_Player_RiseCargoDoorDown;
+        public InputAction @RiseCargoDoorUp => m_Wrapper.m_Player_RiseCargoDoorUp;
+        public InputAction @LowerCargoDoorDown => m_Wrapper.m_Player_LowerCargoDoorDown;
+        public InputAction @LowerCargoDoorUp => m_Wrapper.m_Player_LowerCargoDoorUp;
+        public InputAction @RiseConveyorDown => m_Wrapper.m_Player_RiseConveyorDown;
+        public InputAction @RiseConveyorUp => m_Wrapper.m_Player_RiseConveyorUp;
+        public InputAction @LowerConveyorDown => m_Wrapper.m_Player_LowerConveyorDown;
+        public InputAction @LowerConveyorUp => m_Wrapper.m_Player_LowerConveyorUp;
+        /// <summary>
+        /// Enabling this map leaves the others as they are; the game enables the map of the context
+        /// the player is in.
+        /// </summary>
+        public InputActionMap Get() { return m_Wrapper.m_Player; }
+        public void Enable() { Get().Enable(); }
+        public void Disable() { Get().Disable(); }
+        public bool enabled => Get().enabled;
+        public static implicit operator InputActionMap(PlayerActions set) { return set.Get(); }
         /// <summary>
         /// Subscribes one listener to every action in this map. Each action gets the same handler
         /// for started, performed and canceled, so the handler must tell the phase apart itself,

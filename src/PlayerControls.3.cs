@@ -201,6 +201,7 @@ public partial class @PlayerControls : IInputActionCollection2, IDisposable
             AddCallbacks(instance);
         }
     }
+    public PlayerActions @Player => new PlayerActions(this);
     public partial struct JetWayActions
     {
         /// <summary>

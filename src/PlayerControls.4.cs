@@ -80,6 +80,7 @@ public partial class PlayerControls : IInputActionCollection2, IDisposable
             AddCallbacks(instance);
         }
     }
+    public JetWayActions @JetWay => new JetWayActions(this);
 
     public partial struct VehicleControlsActions
     {

@@ -158,6 +158,7 @@ public partial class @PlayerControls : IInputActionCollection2, IDisposable
             AddCallbacks(instance);
         }
     }
+    public VehicleControlsActions @VehicleControls => new VehicleControlsActions(this);
 
     /// <summary>
     /// A lightweight view over the wrapper's Tablet map. Copies of this struct share the wrapper's
@@ -301,6 +302,7 @@ public partial class @PlayerControls : IInputActionCollection2, IDisposable
             AddCallbacks(instance);
         }
     }
+    public TabletActions @Tablet => new TabletActions(this);
 
     public partial struct FlyCamActions
     {
@@ -324,5 +326,185 @@ public partial class @PlayerControls : IInputActionCollection2, IDisposable
         public void Disable() { Get().Disable(); }
         public bool enabled => Get().enabled;
         public static implicit operator InputActionMap(FlyCamActions set) { return set.Get(); }
+    }
+    public FlyCamActions @FlyCam => new FlyCamActions(this);
+    /// <summary>
+    /// The Marshall, Panel and Global views take the form of FlyCam: no callback registration, so
+    /// code subscribes to their actions directly.
+    /// </summary>
+    public struct MarshallActions
+    {
+        private PlayerControls m_Wrapper;
+        public MarshallActions(PlayerControls wrapper) { m_Wrapper = wrapper; }
+        public InputAction @Escape => m_Wrapper.m_Marshall_Escape;
+        public InputAction @Forward => m_Wrapper.m_Marshall_Forward;
+        public InputAction @SlowDown => m_Wrapper.m_Marshall_SlowDown;
+        public InputAction @Left => m_Wrapper.m_Marshall_Left;
+        public InputAction @Right => m_Wrapper.m_Marshall_Right;
+        public InputActionMap Get() { return m_Wrapper.m_Marshall; }
+        public void Enable() { Get().Enable(); }
+        public void Disable() { Get().Disable(); }
+        public bool enabled => Get().enabled;
+        public static implicit operator InputActionMap(MarshallActions set) { return set.Get(); }
+    }
+    public MarshallActions @Marshall => new MarshallActions(this);
+    public struct PanelActions
+    {
+        private PlayerControls m_Wrapper;
+        public PanelActions(PlayerControls wrapper) { m_Wrapper = wrapper; }
+        public InputAction @Interaction => m_Wrapper.m_Panel_Interaction;
+        public InputAction @TutorialDialogue => m_Wrapper.m_Panel_TutorialDialogue;
+        public InputAction @Click => m_Wrapper.m_Panel_Click;
+        public InputAction @Close => m_Wrapper.m_Panel_Close;
+        public InputActionMap Get() { return m_Wrapper.m_Panel; }
+        public void Enable() { Get().Enable(); }
+        public void Disable() { Get().Disable(); }
+        public bool enabled => Get().enabled;
+        public static implicit operator InputActionMap(PanelActions set) { return set.Get(); }
+    }
+    public PanelActions @Panel => new PanelActions(this);
+    public struct GlobalActions
+    {
+        private PlayerControls m_Wrapper;
+        public GlobalActions(PlayerControls wrapper) { m_Wrapper = wrapper; }
+        public InputAction @Ring => m_Wrapper.m_Global_Ring;
+        public InputAction @RightClick => m_Wrapper.m_Global_RightClick;
+        public InputAction @Look => m_Wrapper.m_Global_Look;
+        public InputAction @LeftClick => m_Wrapper.m_Global_LeftClick;
+        public InputAction @VirtualCursorMove => m_Wrapper.m_Global_VirtualCursorMove;
+        public InputAction @VirtualCursorClick => m_Wrapper.m_Global_VirtualCursorClick;
+        public InputAction @Interaction => m_Wrapper.m_Global_Interaction;
+        public InputAction @DisableCrosshair => m_Wrapper.m_Global_DisableCrosshair;
+        public InputActionMap Get() { return m_Wrapper.m_Global; }
+        public void Enable() { Get().Enable(); }
+        public void Disable() { Get().Disable(); }
+        public bool enabled => Get().enabled;
+        public static implicit operator InputActionMap(GlobalActions set) { return set.Get(); }
+    }
+    public GlobalActions @Global => new GlobalActions(this);
+    /// <summary>
+    /// One member per action of the map, in map order; AddCallbacks wires each to all three phases.
+    /// </summary>
+    public interface IPlayerActions
+    {
+        void OnMove(InputAction.CallbackContext context);
+        void OnLook(InputAction.CallbackContext context);
+        void OnJump(InputAction.CallbackContext context);
+        void OnSprint(InputAction.CallbackContext context);
+        void OnEscape(InputAction.CallbackContext context);
+        void OnSecondInteraction(InputAction.CallbackContext context);
+        void OnToggleTablet(InputAction.CallbackContext context);
+        void OnToggleFlyCam(InputAction.CallbackContext context);
+        void OnEnterMarsallMode(InputAction.CallbackContext context);
+        void OnResetRotation(InputAction.CallbackContext context);
+        void OnStartAccumulateForce(InputAction.CallbackContext context);
+        void OnThrowItem(InputAction.CallbackContext context);
+        void OnDropRope(InputAction.CallbackContext context);
+        void OnFlashlight(InputAction.CallbackContext context);
+        void OnClickDown(InputAction.CallbackContext context);
+        void OnClick(InputAction.CallbackContext context);
+        void OnClickUp(InputAction.CallbackContext context);
+        void OnInteractionHoldUp(InputAction.CallbackContext context);
+        void OnInteractionHoldDown(InputAction.CallbackContext context);
+        void OnHeadphonesUsage(InputAction.CallbackContext context);
+        void OnHints(InputAction.CallbackContext context);
+        void OnFirstInteractionHoldUp(InputAction.CallbackContext context);
+        void OnFirstInteractionHoldDown(InputAction.CallbackContext context);
+        void OnRotate(InputAction.CallbackContext context);
+        void OnCameraModifierDown(InputAction.CallbackContext context);
+        void OnCameraModifierUp(InputAction.CallbackContext context);
+        void OnClose(InputAction.CallbackContext context);
+        void OnCrouch(InputAction.CallbackContext context);
+        void OnRiseUpTowbarUp(InputAction.CallbackContext context);
+        void OnRiseUpTowbarDown(InputAction.CallbackContext context);
+        void OnRiseDownTowbarUp(InputAction.CallbackContext context);
+        void OnRiseDownTowbarDown(InputAction.CallbackContext context);
+        void OnTowbarLeftDown(InputAction.CallbackContext context);
+        void OnTowbarLeftUp(InputAction.CallbackContext context);
+        void OnTowbarRightDown(InputAction.CallbackContext context);
+        void OnTowbarRightUp(InputAction.CallbackContext context);
+        void OnTrailerRotateLeftDown(InputAction.CallbackContext context);
+        void OnTrailerRotateLeftUp(InputAction.CallbackContext context);
+        void OnTrailerRotateRightDown(InputAction.CallbackContext context);
+        void OnTrailerRotateRightUp(InputAction.CallbackContext context);
+        void OnPickupObjectHints(InputAction.CallbackContext context);
+        void OnRiseCargoDoorDown(InputAction.CallbackContext context);
+        void OnRiseCargoDoorUp(InputAction.CallbackContext context);
+        void OnLowerCargoDoorDown(InputAction.CallbackContext context);
+        void OnLowerCargoDoorUp(InputAction.CallbackContext context);
+        void OnRiseConveyorDown(InputAction.CallbackContext context);
+        void OnRiseConveyorUp(InputAction.CallbackContext context);
+        void OnLowerConveyorDown(InputAction.CallbackContext context);
+        void OnLowerConveyorUp(InputAction.CallbackContext context);
+    }
+    public interface IJetWayActions
+    {
+        void OnJetwayMove(InputAction.CallbackContext context);
+        void OnLift(InputAction.CallbackContext context);
+        void OnInteraction(InputAction.CallbackContext context);
+        void OnEscape(InputAction.CallbackContext context);
+        void OnSwitchVehicleCamera(InputAction.CallbackContext context);
+        void OnTryConnectToPlane(InputAction.CallbackContext context);
+        void OnToggleLights(InputAction.CallbackContext context);
+        void OnToggleTablet(InputAction.CallbackContext context);
+        void OnRotateCabine(InputAction.CallbackContext context);
+        void OnVehicleHints(InputAction.CallbackContext context);
+        void OnHeadphonesUsage(InputAction.CallbackContext context);
+    }
+    public interface IVehicleControlsActions
+    {
+        void OnLeftBlinker(InputAction.CallbackContext context);
+        void OnBeap(InputAction.CallbackContext context);
+        void OnVehicleHints(InputAction.CallbackContext context);
+        void OnRightBlinker(InputAction.CallbackContext context);
+        void OnHorn(InputAction.CallbackContext context);
+        void OnLook(InputAction.CallbackContext context);
+        void OnSwitchVehicleCamera(InputAction.CallbackContext context);
+        void OnRiseUpConveyorBelt(InputAction.CallbackContext context);
+        void OnRiseUpStairs(InputAction.CallbackContext context);
+        void OnRiseUpCatering(InputAction.CallbackContext context);
+        void OnRiseDownConveyorBelt(InputAction.CallbackContext context);
+        void OnRiseDownStairs(InputAction.CallbackContext context);
+        void OnRiseDownCatering(InputAction.CallbackContext context);
+        void OnToggleConveyorBelt(InputAction.CallbackContext context);
+        void OnToggleStopPipes(InputAction.CallbackContext context);
+        void OnToggleTablet(InputAction.CallbackContext context);
+        void OnEscape(InputAction.CallbackContext context);
+        void OnToggleLights(InputAction.CallbackContext context);
+        void OnToggleConveyorBeltDirection(InputAction.CallbackContext context);
+        void OnTryConnectStairsToPlane(InputAction.CallbackContext context);
+        void OnTryConnectCateringToPlane(InputAction.CallbackContext context);
+        void OnToggleFollowMeLights(InputAction.CallbackContext context);
+        void OnToggleFollowMeStopLights(InputAction.CallbackContext context);
+        void OnToggleOperationights(InputAction.CallbackContext context);
+        void OnToggleWipers(InputAction.CallbackContext context);
+        void OnRightBusDoors(InputAction.CallbackContext context);
+        void OnLeftBusDoors(InputAction.CallbackContext context);
+        void OnToggleBusDoor_1(InputAction.CallbackContext context);
+        void OnToggleBusDoor_2(InputAction.CallbackContext context);
+        void OnToggleBusDoor_3(InputAction.CallbackContext context);
+        void OnToggleBusDoor_4(InputAction.CallbackContext context);
+        void OnToggleBusDoor_5(InputAction.CallbackContext context);
+        void OnToggleBusDoor_6(InputAction.CallbackContext context);
+        void OnCameraControl(InputAction.CallbackContext context);
+        void OnReverseModeOn(InputAction.CallbackContext context);
+        void OnReverseModeOff(InputAction.CallbackContext context);
+        void OnHeadphonesUsage(InputAction.CallbackContext context);
+        void OnVehicleRing(InputAction.CallbackContext context);
+        void OnEngineStartStop(InputAction.CallbackContext context);
+    }
+    public interface ITabletActions
+    {
+        void OnToggleTablet(InputAction.CallbackContext context);
+        void OnPinVehicle(InputAction.CallbackContext context);
+        void OnUnusedMove(InputAction.CallbackContext context);
+        void OnScrollWheel(InputAction.CallbackContext context);
+        void OnMonthPrev(InputAction.CallbackContext context);
+        void OnMonthNext(InputAction.CallbackContext context);
+        void OnNextTab(InputAction.CallbackContext context);
+        void OnPrevTab(InputAction.CallbackContext context);
+        void OnYearPrev(InputAction.CallbackContext context);
+        void OnYearNext(InputAction.CallbackContext context);
+        void OnCalendarClose(InputAction.CallbackContext context);
     }
 }
