@@ -11,6 +11,10 @@ public partial class PlayerControls : IInputActionCollection2, IDisposable
     /// they all share its lifetime and its enabled state.
     /// </summary>
     public InputActionAsset asset { get; }
+    /// <summary>
+    /// Builds the asset from the JSON below, then looks up every map and action field by name; a
+    /// name missing from the asset throws here rather than leaving a field null.
+    /// </summary>
     public @PlayerControls()
     {
         asset = InputActionAsset.FromJson(@"{
