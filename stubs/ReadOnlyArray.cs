@@ -9,7 +9,7 @@ namespace UnityEngine.InputSystem.Utilities
     public struct ReadOnlyArray<TValue> : IReadOnlyList<TValue>
     {
         private readonly TValue[] m_Array;
-        public ReadOnlyArray(TValue[] array) { m_Array = array ?? Array.Empty<TValue>(); }
+        public ReadOnlyArray(TValue[] array) { m_Array = array; }
         public int Count => m_Array?.Length ?? 0;
         public TValue this[int index] => m_Array[index];
         public IEnumerator<TValue> GetEnumerator() { return ((IEnumerable<TValue>)(m_Array ?? Array.Empty<TValue>())).GetEnumerator(); }
