@@ -33,7 +33,7 @@ namespace UnityEngine.InputSystem
                     var action = map.FindAction(binding.action);
                     if (action == null)
                         continue;
-                    var releaseOnly = binding.interactions != null && binding.interactions.Replace(" ", "").Contains("behavior=1");
+                    var releaseOnly = binding.interactions != null && binding.interactions.Contains("behavior=1");
                     if (pressed)
                     {
                         action.Raise(InputActionPhase.Started);
